@@ -53,9 +53,9 @@ namespace On
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Component orig_GetControlledComponent(global::ShipControlls self);
+		public delegate UnityEngine.Component orig_GetControlledComponent(global::ShipControlls self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Component hook_GetControlledComponent(orig_GetControlledComponent orig, global::ShipControlls self);
+		public delegate UnityEngine.Component hook_GetControlledComponent(orig_GetControlledComponent orig, global::ShipControlls self);
 		public static event hook_GetControlledComponent GetControlledComponent
 		{
 			add => HookEndpointManager.Add<hook_GetControlledComponent>(typeof(global::ShipControlls).GetMethod("GetControlledComponent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);

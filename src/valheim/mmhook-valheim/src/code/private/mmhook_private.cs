@@ -227,8 +227,8 @@ namespace On
             remove => HookEndpointManager.Remove<hook_HideMarker>(typeof(global::PrivateArea).GetMethod("HideMarker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate) value);
         }
         public static event hook_Interact Interact {
-            add => HookEndpointManager.Add<hook_Interact>(typeof(global::PrivateArea).GetMethod("Interact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Humanoid), typeof(bool), typeof(bool) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Interact>(typeof(global::PrivateArea).GetMethod("Interact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(Humanoid), typeof(bool), typeof(bool) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Interact>(typeof(global::PrivateArea).GetMethod("Interact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(global::Humanoid), typeof(bool), typeof(bool) }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_Interact>(typeof(global::PrivateArea).GetMethod("Interact", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(global::Humanoid), typeof(bool), typeof(bool) }, null), (Delegate) value);
         }
         public static event hook_IsEnabled IsEnabled {
             add => HookEndpointManager.Add<hook_IsEnabled>(typeof(global::PrivateArea).GetMethod("IsEnabled", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate) value);
@@ -315,8 +315,8 @@ namespace On
             remove => HookEndpointManager.Remove<hook_UpdateStatus>(typeof(global::PrivateArea).GetMethod("UpdateStatus", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate) value);
         }
         public static event hook_UseItem UseItem {
-            add => HookEndpointManager.Add<hook_UseItem>(typeof(global::PrivateArea).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Humanoid), typeof(ItemDrop.ItemData) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_UseItem>(typeof(global::PrivateArea).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(Humanoid), typeof(ItemDrop.ItemData) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_UseItem>(typeof(global::PrivateArea).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Humanoid), typeof(global::ItemDrop.ItemData) }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_UseItem>(typeof(global::PrivateArea).GetMethod("UseItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(global::Humanoid), typeof(global::ItemDrop.ItemData) }, null), (Delegate) value);
         }
         public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::PrivateArea).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate) value);

@@ -1,0 +1,28 @@
+// Replaces MonoMod's IL manipulation types (MonoMod.Cil), which no registry here serves; the patching is Lib.Harmony's.
+// A manipulator gets the member and its body as Lib.Harmony's CodeInstructions, to read and change in place.
+using System.Collections.Generic;
+using System.Reflection;
+using HarmonyLib;
+
+namespace MonoMod.Cil
+{
+    public class ILContext
+    {
+        public delegate void Manipulator(ILContext il);
+
+        internal ILContext(MethodBase method, List<CodeInstruction> instrs)
+        {
+            Method = method;
+            Instrs = instrs;
+        }
+
+        public MethodBase Method { get; }
+
+        public List<CodeInstruction> Instrs { get; }
+    }
+
+    // MonoMod's IL cursor: On_exe/On/World.cs names it in an alias, and nothing calls a member of it.
+    public class ILCursor
+    {
+    }
+}
