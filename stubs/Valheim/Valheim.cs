@@ -831,7 +831,7 @@ public class InventoryGrid
     public void CreateItemTooltip(global::ItemDrop.ItemData @item, global::UITooltip @tooltip) { }
     public bool DropItem(global::Inventory @fromInventory, global::ItemDrop.ItemData @item, int @amount, global::Vector2i @pos) { return default; }
     public global::Vector2i GetButtonPos(global::UnityEngine.GameObject @go) { return default; }
-    public object GetElement(int @x, int @y, int @width) { return default; }
+    public global::InventoryGrid.Element GetElement(int @x, int @y, int @width) { return default; }
     public global::UnityEngine.RectTransform GetGamepadSelectedElement() { return default; }
     public global::ItemDrop.ItemData GetGamepadSelectedItem() { return default; }
     public global::Inventory GetInventory() { return default; }
@@ -1156,7 +1156,7 @@ public class PlayerProfile
     public byte[] GetMapData() { return default; }
     public string GetName() { return default; }
     public long GetPlayerID() { return default; }
-    public object GetWorldData(long @worldUID) { return default; }
+    public global::PlayerProfile.WorldPlayerData GetWorldData(long @worldUID) { return default; }
     public bool HaveCustomSpawnPoint() { return default; }
     public bool HaveDeathPoint() { return default; }
     public bool HaveIncompatiblPlayerData() { return default; }
