@@ -1,5 +1,6 @@
-// Part of the replacement of MonoMod's HookGen API, which hands the patching to Lib.Harmony: it builds an orig
-// delegate of any type over a function of the arguments as an object array, and calls members and delegates that way.
+// Part of the replacement of MonoMod's HookGen API, which no registry here serves, and which hands the patching to
+// Lib.Harmony: it builds an orig delegate of any type over a function of the arguments as an object array, and calls
+// members and delegates that way.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

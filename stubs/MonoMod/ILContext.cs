@@ -1,5 +1,6 @@
-// Replaces MonoMod's IL manipulation types (MonoMod.Cil), which no registry here serves; the patching is Lib.Harmony's.
-// A manipulator gets the member and its body as Lib.Harmony's CodeInstructions, to read and change in place.
+// Part of the replacement of MonoMod's HookGen API, which no registry here serves, and which hands the patching to
+// Lib.Harmony: MonoMod.Cil's ILContext gives a manipulator the member and its body as Lib.Harmony's CodeInstructions,
+// to read and change in place.
 using System.Collections.Generic;
 using System.Reflection;
 using HarmonyLib;
