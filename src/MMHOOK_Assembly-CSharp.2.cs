@@ -8,11 +8,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_Awake>(typeof(global::InventoryGrid).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Awake>(typeof(global::InventoryGrid).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Awake>(typeof(global::InventoryGrid).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Awake>(typeof(global::InventoryGrid).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -23,11 +23,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_ResetView>(typeof(global::InventoryGrid).GetMethod("ResetView", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ResetView>(typeof(global::InventoryGrid).GetMethod("ResetView", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ResetView>(typeof(global::InventoryGrid).GetMethod("ResetView", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ResetView>(typeof(global::InventoryGrid).GetMethod("ResetView", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -38,11 +38,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_UpdateInventory>(typeof(global::InventoryGrid).GetMethod("UpdateInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(global::Inventory), typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_UpdateInventory>(typeof(global::InventoryGrid).GetMethod("UpdateInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(global::Inventory), typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_UpdateInventory>(typeof(global::InventoryGrid).GetMethod("UpdateInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(global::Inventory), typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_UpdateInventory>(typeof(global::InventoryGrid).GetMethod("UpdateInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(global::Inventory), typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -53,11 +53,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_UpdateGamepad>(typeof(global::InventoryGrid).GetMethod("UpdateGamepad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_UpdateGamepad>(typeof(global::InventoryGrid).GetMethod("UpdateGamepad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_UpdateGamepad>(typeof(global::InventoryGrid).GetMethod("UpdateGamepad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_UpdateGamepad>(typeof(global::InventoryGrid).GetMethod("UpdateGamepad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -68,11 +68,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_UpdateGui>(typeof(global::InventoryGrid).GetMethod("UpdateGui", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_UpdateGui>(typeof(global::InventoryGrid).GetMethod("UpdateGui", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_UpdateGui>(typeof(global::InventoryGrid).GetMethod("UpdateGui", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_UpdateGui>(typeof(global::InventoryGrid).GetMethod("UpdateGui", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::Player), typeof(global::ItemDrop.ItemData) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -83,11 +83,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateItemTooltip>(typeof(global::InventoryGrid).GetMethod("CreateItemTooltip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::ItemDrop.ItemData), typeof(UITooltip) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_CreateItemTooltip>(typeof(global::InventoryGrid).GetMethod("CreateItemTooltip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::ItemDrop.ItemData), typeof(UITooltip) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateItemTooltip>(typeof(global::InventoryGrid).GetMethod("CreateItemTooltip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::ItemDrop.ItemData), typeof(UITooltip) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_CreateItemTooltip>(typeof(global::InventoryGrid).GetMethod("CreateItemTooltip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{typeof(global::ItemDrop.ItemData), typeof(UITooltip) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,11 +98,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetWidgetSize>(typeof(global::InventoryGrid).GetMethod("GetWidgetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetWidgetSize>(typeof(global::InventoryGrid).GetMethod("GetWidgetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetWidgetSize>(typeof(global::InventoryGrid).GetMethod("GetWidgetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetWidgetSize>(typeof(global::InventoryGrid).GetMethod("GetWidgetSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -113,11 +113,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_OnRightClick>(typeof(global::InventoryGrid).GetMethod("OnRightClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_OnRightClick>(typeof(global::InventoryGrid).GetMethod("OnRightClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnRightClick>(typeof(global::InventoryGrid).GetMethod("OnRightClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_OnRightClick>(typeof(global::InventoryGrid).GetMethod("OnRightClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -128,11 +128,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_OnLeftClick>(typeof(global::InventoryGrid).GetMethod("OnLeftClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_OnLeftClick>(typeof(global::InventoryGrid).GetMethod("OnLeftClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnLeftClick>(typeof(global::InventoryGrid).GetMethod("OnLeftClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_OnLeftClick>(typeof(global::InventoryGrid).GetMethod("OnLeftClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UIInputHandler) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -143,11 +143,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetElement>(typeof(global::InventoryGrid).GetMethod("GetElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetElement>(typeof(global::InventoryGrid).GetMethod("GetElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetElement>(typeof(global::InventoryGrid).GetMethod("GetElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetElement>(typeof(global::InventoryGrid).GetMethod("GetElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]{typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -158,11 +158,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetButtonPos>(typeof(global::InventoryGrid).GetMethod("GetButtonPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UnityEngine.GameObject) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetButtonPos>(typeof(global::InventoryGrid).GetMethod("GetButtonPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetButtonPos>(typeof(global::InventoryGrid).GetMethod("GetButtonPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UnityEngine.GameObject) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetButtonPos>(typeof(global::InventoryGrid).GetMethod("GetButtonPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(UnityEngine.GameObject) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -173,11 +173,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_DropItem>(typeof(global::InventoryGrid).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]{typeof(global::Inventory), typeof(global::ItemDrop.ItemData), typeof(int), typeof(Vector2i) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_DropItem>(typeof(global::InventoryGrid).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]{typeof(global::Inventory), typeof(global::ItemDrop.ItemData), typeof(int), typeof(Vector2i) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_DropItem>(typeof(global::InventoryGrid).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]{typeof(global::Inventory), typeof(global::ItemDrop.ItemData), typeof(int), typeof(Vector2i) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_DropItem>(typeof(global::InventoryGrid).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4]{typeof(global::Inventory), typeof(global::ItemDrop.ItemData), typeof(int), typeof(Vector2i) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -188,11 +188,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetItem>(typeof(global::InventoryGrid).GetMethod("GetItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetItem>(typeof(global::InventoryGrid).GetMethod("GetItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetItem>(typeof(global::InventoryGrid).GetMethod("GetItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetItem>(typeof(global::InventoryGrid).GetMethod("GetItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -203,11 +203,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetInventory>(typeof(global::InventoryGrid).GetMethod("GetInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetInventory>(typeof(global::InventoryGrid).GetMethod("GetInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetInventory>(typeof(global::InventoryGrid).GetMethod("GetInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetInventory>(typeof(global::InventoryGrid).GetMethod("GetInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -218,11 +218,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_SetSelection>(typeof(global::InventoryGrid).GetMethod("SetSelection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetSelection>(typeof(global::InventoryGrid).GetMethod("SetSelection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetSelection>(typeof(global::InventoryGrid).GetMethod("SetSelection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetSelection>(typeof(global::InventoryGrid).GetMethod("SetSelection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]{typeof(Vector2i) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -233,11 +233,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetGamepadSelectedItem>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetGamepadSelectedItem>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetGamepadSelectedItem>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetGamepadSelectedItem>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -248,11 +248,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_GetGamepadSelectedElement>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetGamepadSelectedElement>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetGamepadSelectedElement>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetGamepadSelectedElement>(typeof(global::InventoryGrid).GetMethod("GetGamepadSelectedElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -264,11 +264,11 @@ namespace On{
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::InventoryGrid.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::InventoryGrid.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::InventoryGrid.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::InventoryGrid.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -281,11 +281,11 @@ namespace On{
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>(typeof(global::InventoryGrid).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InventoryGrid).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::InventoryGrid).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InventoryGrid).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]

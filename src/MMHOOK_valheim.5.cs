@@ -18,76 +18,76 @@ using Object = UnityEngine.Object;
 namespace On {
     public static class PlayerCustomizaton {
         public static event hook_OnEnable OnEnable {
-            add => HookEndpointManager.Add<hook_OnEnable>(typeof(global::PlayerCustomizaton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnEnable>(typeof(global::PlayerCustomizaton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnEnable>(typeof(global::PlayerCustomizaton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnable>(typeof(global::PlayerCustomizaton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_Update Update {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::PlayerCustomizaton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::PlayerCustomizaton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::PlayerCustomizaton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::PlayerCustomizaton).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_GetPlayer GetPlayer {
-            add => HookEndpointManager.Add<hook_GetPlayer>(typeof(global::PlayerCustomizaton).GetMethod("GetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetPlayer>(typeof(global::PlayerCustomizaton).GetMethod("GetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetPlayer>(typeof(global::PlayerCustomizaton).GetMethod("GetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetPlayer>(typeof(global::PlayerCustomizaton).GetMethod("GetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_OnHairHueChange OnHairHueChange {
-            add => HookEndpointManager.Add<hook_OnHairHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnHairHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnHairHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnHairHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnHairHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnHairHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnHairHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnHairHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         public static event hook_OnSkinHueChange OnSkinHueChange {
-            add => HookEndpointManager.Add<hook_OnSkinHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnSkinHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnSkinHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnSkinHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnSkinHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnSkinHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnSkinHueChange>(typeof(global::PlayerCustomizaton).GetMethod("OnSkinHueChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         public static event hook_SetPlayerModel SetPlayerModel {
-            add => HookEndpointManager.Add<hook_SetPlayerModel>(typeof(global::PlayerCustomizaton).GetMethod("SetPlayerModel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_SetPlayerModel>(typeof(global::PlayerCustomizaton).GetMethod("SetPlayerModel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_SetPlayerModel>(typeof(global::PlayerCustomizaton).GetMethod("SetPlayerModel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetPlayerModel>(typeof(global::PlayerCustomizaton).GetMethod("SetPlayerModel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
         public static event hook_OnHairLeft OnHairLeft {
-            add => HookEndpointManager.Add<hook_OnHairLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnHairLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnHairLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnHairLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnHairLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnHairLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnHairLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnHairLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_OnHairRight OnHairRight {
-            add => HookEndpointManager.Add<hook_OnHairRight>(typeof(global::PlayerCustomizaton).GetMethod("OnHairRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnHairRight>(typeof(global::PlayerCustomizaton).GetMethod("OnHairRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnHairRight>(typeof(global::PlayerCustomizaton).GetMethod("OnHairRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnHairRight>(typeof(global::PlayerCustomizaton).GetMethod("OnHairRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_OnBeardLeft OnBeardLeft {
-            add => HookEndpointManager.Add<hook_OnBeardLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnBeardLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnBeardLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnBeardLeft>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_OnBeardRight OnBeardRight {
-            add => HookEndpointManager.Add<hook_OnBeardRight>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnBeardRight>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnBeardRight>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnBeardRight>(typeof(global::PlayerCustomizaton).GetMethod("OnBeardRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_ResetBeard ResetBeard {
-            add => HookEndpointManager.Add<hook_ResetBeard>(typeof(global::PlayerCustomizaton).GetMethod("ResetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ResetBeard>(typeof(global::PlayerCustomizaton).GetMethod("ResetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ResetBeard>(typeof(global::PlayerCustomizaton).GetMethod("ResetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_ResetBeard>(typeof(global::PlayerCustomizaton).GetMethod("ResetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_SetBeard SetBeard {
-            add => HookEndpointManager.Add<hook_SetBeard>(typeof(global::PlayerCustomizaton).GetMethod("SetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_SetBeard>(typeof(global::PlayerCustomizaton).GetMethod("SetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_SetBeard>(typeof(global::PlayerCustomizaton).GetMethod("SetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetBeard>(typeof(global::PlayerCustomizaton).GetMethod("SetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
         public static event hook_SetHair SetHair {
-            add => HookEndpointManager.Add<hook_SetHair>(typeof(global::PlayerCustomizaton).GetMethod("SetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_SetHair>(typeof(global::PlayerCustomizaton).GetMethod("SetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_SetHair>(typeof(global::PlayerCustomizaton).GetMethod("SetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetHair>(typeof(global::PlayerCustomizaton).GetMethod("SetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
         }
         public static event hook_GetBeardIndex GetBeardIndex {
-            add => HookEndpointManager.Add<hook_GetBeardIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetBeardIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetBeardIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetBeardIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetBeardIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetBeardIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetBeardIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetBeardIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_GetHairIndex GetHairIndex {
-            add => HookEndpointManager.Add<hook_GetHairIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetHairIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetHairIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetHairIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetHairIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetHairIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetHairIndex>(typeof(global::PlayerCustomizaton).GetMethod("GetHairIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_GetHair GetHair {
-            add => HookEndpointManager.Add<hook_GetHair>(typeof(global::PlayerCustomizaton).GetMethod("GetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetHair>(typeof(global::PlayerCustomizaton).GetMethod("GetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetHair>(typeof(global::PlayerCustomizaton).GetMethod("GetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetHair>(typeof(global::PlayerCustomizaton).GetMethod("GetHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_GetBeard GetBeard {
-            add => HookEndpointManager.Add<hook_GetBeard>(typeof(global::PlayerCustomizaton).GetMethod("GetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_GetBeard>(typeof(global::PlayerCustomizaton).GetMethod("GetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_GetBeard>(typeof(global::PlayerCustomizaton).GetMethod("GetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetBeard>(typeof(global::PlayerCustomizaton).GetMethod("GetBeard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::PlayerCustomizaton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::PlayerCustomizaton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::PlayerCustomizaton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::PlayerCustomizaton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         // Delegate types
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,11 +8,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("Awake", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_Awake>(typeof(global::SpawnSystem).GetMethod("Awake", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("Awake", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_Awake>(typeof(global::SpawnSystem).GetMethod("Awake", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 		}
 
@@ -21,11 +21,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("OnDestroy", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_OnDestroy>(typeof(global::SpawnSystem).GetMethod("OnDestroy", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("OnDestroy", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_OnDestroy>(typeof(global::SpawnSystem).GetMethod("OnDestroy", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 		}
 
@@ -34,11 +34,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_UpdateSpawning>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("UpdateSpawning", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_UpdateSpawning>(typeof(global::SpawnSystem).GetMethod("UpdateSpawning", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_UpdateSpawning>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("UpdateSpawning", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_UpdateSpawning>(typeof(global::SpawnSystem).GetMethod("UpdateSpawning", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 		}
 
@@ -47,11 +47,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_UpdateSpawnList>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("UpdateSpawnList", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>), typeof(global::System.DateTime), typeof(bool) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_UpdateSpawnList>(typeof(global::SpawnSystem).GetMethod("UpdateSpawnList", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>), typeof(global::System.DateTime), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_UpdateSpawnList>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("UpdateSpawnList", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>), typeof(global::System.DateTime), typeof(bool) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_UpdateSpawnList>(typeof(global::SpawnSystem).GetMethod("UpdateSpawnList", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>), typeof(global::System.DateTime), typeof(bool) }, null), value);
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_Spawn>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("Spawn", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_Spawn>(typeof(global::SpawnSystem).GetMethod("Spawn", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_Spawn>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("Spawn", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_Spawn>(typeof(global::SpawnSystem).GetMethod("Spawn", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
 			}
 		}
 
@@ -73,11 +73,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_IsSpawnPointGood>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("IsSpawnPointGood", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_IsSpawnPointGood>(typeof(global::SpawnSystem).GetMethod("IsSpawnPointGood", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_IsSpawnPointGood>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("IsSpawnPointGood", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_IsSpawnPointGood>(typeof(global::SpawnSystem).GetMethod("IsSpawnPointGood", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::SpawnSystem.SpawnData), typeof(global::UnityEngine.Vector3).MakeByRefType() }, null), value);
 			}
 		}
 
@@ -86,11 +86,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_FindBaseSpawnPoint>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("FindBaseSpawnPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::SpawnSystem.SpawnData), typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::Player).MakeByRefType() }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_FindBaseSpawnPoint>(typeof(global::SpawnSystem).GetMethod("FindBaseSpawnPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::SpawnSystem.SpawnData), typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::Player).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_FindBaseSpawnPoint>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("FindBaseSpawnPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::SpawnSystem.SpawnData), typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::Player).MakeByRefType() }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_FindBaseSpawnPoint>(typeof(global::SpawnSystem).GetMethod("FindBaseSpawnPoint", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::SpawnSystem.SpawnData), typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(global::Player).MakeByRefType() }, null), value);
 			}
 		}
 
@@ -99,11 +99,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetNrOfInstances_string>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(string) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetNrOfInstances_string>(typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(string) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetNrOfInstances_string>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(string) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetNrOfInstances_string>(typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(string) }, null), value);
 			}
 		}
 
@@ -112,11 +112,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetPlayersInZone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetPlayersInZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::System.Collections.Generic.List<global::Player>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetPlayersInZone>(typeof(global::SpawnSystem).GetMethod("GetPlayersInZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::System.Collections.Generic.List<global::Player>) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetPlayersInZone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetPlayersInZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::System.Collections.Generic.List<global::Player>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetPlayersInZone>(typeof(global::SpawnSystem).GetMethod("GetPlayersInZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::System.Collections.Generic.List<global::Player>) }, null), value);
 			}
 		}
 
@@ -125,11 +125,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetPlayersNearZone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetPlayersNearZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetPlayersNearZone>(typeof(global::SpawnSystem).GetMethod("GetPlayersNearZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetPlayersNearZone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetPlayersNearZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetPlayersNearZone>(typeof(global::SpawnSystem).GetMethod("GetPlayersNearZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(float) }, null), value);
 			}
 		}
 
@@ -138,11 +138,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_IsPlayerTooClose>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("IsPlayerTooClose", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_IsPlayerTooClose>(typeof(global::SpawnSystem).GetMethod("IsPlayerTooClose", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_IsPlayerTooClose>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("IsPlayerTooClose", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_IsPlayerTooClose>(typeof(global::SpawnSystem).GetMethod("IsPlayerTooClose", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[3] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
 			}
 		}
 
@@ -151,11 +151,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_InPlayerRange>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("InPlayerRange", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_InPlayerRange>(typeof(global::SpawnSystem).GetMethod("InPlayerRange", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_InPlayerRange>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("InPlayerRange", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_InPlayerRange>(typeof(global::SpawnSystem).GetMethod("InPlayerRange", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[4] { typeof(global::System.Collections.Generic.List<global::Player>), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
 			}
 		}
 
@@ -164,11 +164,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_HaveInstanceInRange>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("HaveInstanceInRange", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[3] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_HaveInstanceInRange>(typeof(global::SpawnSystem).GetMethod("HaveInstanceInRange", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[3] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_HaveInstanceInRange>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("HaveInstanceInRange", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[3] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_HaveInstanceInRange>(typeof(global::SpawnSystem).GetMethod("HaveInstanceInRange", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[3] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
 			}
 		}
 
@@ -177,11 +177,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[1] { typeof(global::UnityEngine.GameObject) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject>(typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[1] { typeof(global::UnityEngine.GameObject) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[1] { typeof(global::UnityEngine.GameObject) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject>(typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[1] { typeof(global::UnityEngine.GameObject) }, null), value);
 			}
 		}
 
@@ -190,11 +190,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject_Vector3_float_bool_bool>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[5] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject_Vector3_float_bool_bool>(typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[5] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject_Vector3_float_bool_bool>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[5] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_GetNrOfInstances_GameObject_Vector3_float_bool_bool>(typeof(global::SpawnSystem).GetMethod("GetNrOfInstances", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[5] { typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }, null), value);
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_InsideZone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("InsideZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_InsideZone>(typeof(global::SpawnSystem).GetMethod("InsideZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_InsideZone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("InsideZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_InsideZone>(typeof(global::SpawnSystem).GetMethod("InsideZone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
 			}
 		}
 
@@ -216,11 +216,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_HaveGlobalKeys>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("HaveGlobalKeys", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::SpawnSystem.SpawnData) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_HaveGlobalKeys>(typeof(global::SpawnSystem).GetMethod("HaveGlobalKeys", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::SpawnSystem.SpawnData) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_HaveGlobalKeys>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetMethod("HaveGlobalKeys", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::SpawnSystem.SpawnData) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_HaveGlobalKeys>(typeof(global::SpawnSystem).GetMethod("HaveGlobalKeys", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[1] { typeof(global::SpawnSystem.SpawnData) }, null), value);
 			}
 		}
 
@@ -229,11 +229,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.hook_ctor>(typeof(global::SpawnSystem).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.hook_ctor>(typeof(global::SpawnSystem).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 		}
 
@@ -245,11 +245,11 @@ namespace IL
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.SpawnData.hook_Clone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem.SpawnData).GetMethod("Clone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.SpawnData.hook_Clone>(typeof(global::SpawnSystem.SpawnData).GetMethod("Clone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.SpawnData.hook_Clone>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem.SpawnData).GetMethod("Clone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.SpawnData.hook_Clone>(typeof(global::SpawnSystem.SpawnData).GetMethod("Clone", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 				}
 			}
 
@@ -258,11 +258,11 @@ namespace IL
 			{
 				add
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.SpawnData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem.SpawnData).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystem.SpawnData.hook_ctor>(typeof(global::SpawnSystem.SpawnData).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.SpawnData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystem.SpawnData).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystem.SpawnData.hook_ctor>(typeof(global::SpawnSystem.SpawnData).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 				}
 			}
 		}

@@ -8,11 +8,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystemList.hook_GetSpawners>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystemList.hook_GetSpawners>(typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystemList.hook_GetSpawners>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystemList.hook_GetSpawners>(typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
 			}
 		}
 
@@ -21,11 +21,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystemList.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SpawnSystemList.hook_ctor>(typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystemList.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SpawnSystemList.hook_ctor>(typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 		}
 	}

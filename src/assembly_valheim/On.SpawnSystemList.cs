@@ -16,11 +16,11 @@ namespace On
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpawnSystemList.hook_GetSpawners>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpawnSystemList.hook_GetSpawners>(typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpawnSystemList.hook_GetSpawners>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpawnSystemList.hook_GetSpawners>(typeof(global::SpawnSystemList).GetMethod("GetSpawners", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[2] { typeof(global::Heightmap.Biome), typeof(global::System.Collections.Generic.List<global::SpawnSystem.SpawnData>) }, null), value);
 			}
 		}
 
@@ -37,11 +37,11 @@ namespace On
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpawnSystemList.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpawnSystemList.hook_ctor>(typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpawnSystemList.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpawnSystemList.hook_ctor>(typeof(global::SpawnSystemList).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public), null, new global::System.Type[0] {  }, null), value);
 			}
 		}
 	}

@@ -21,11 +21,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_Awake>(typeof(global::RandEventSystem).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_Awake>(typeof(global::RandEventSystem).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Awake>(typeof(global::RandEventSystem).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_Awake>(typeof(global::RandEventSystem).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -39,11 +39,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_OnDestroy>(typeof(global::RandEventSystem).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_OnDestroy>(typeof(global::RandEventSystem).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::RandEventSystem).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::RandEventSystem).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -57,11 +57,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_Start>(typeof(global::RandEventSystem).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_Start>(typeof(global::RandEventSystem).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Start>(typeof(global::RandEventSystem).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_Start>(typeof(global::RandEventSystem).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -75,11 +75,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::RandEventSystem).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::RandEventSystem).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::RandEventSystem).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::RandEventSystem).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -93,11 +93,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_IsInsideRandomEventArea>(typeof(global::RandEventSystem).GetMethod("IsInsideRandomEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_IsInsideRandomEventArea>(typeof(global::RandEventSystem).GetMethod("IsInsideRandomEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_IsInsideRandomEventArea>(typeof(global::RandEventSystem).GetMethod("IsInsideRandomEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_IsInsideRandomEventArea>(typeof(global::RandEventSystem).GetMethod("IsInsideRandomEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), value);
         }
     }
 
@@ -111,11 +111,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_UpdateRandomEvent>(typeof(global::RandEventSystem).GetMethod("UpdateRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_UpdateRandomEvent>(typeof(global::RandEventSystem).GetMethod("UpdateRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_UpdateRandomEvent>(typeof(global::RandEventSystem).GetMethod("UpdateRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_UpdateRandomEvent>(typeof(global::RandEventSystem).GetMethod("UpdateRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
     }
 
@@ -129,11 +129,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_UpdateForcedEvents>(typeof(global::RandEventSystem).GetMethod("UpdateForcedEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_UpdateForcedEvents>(typeof(global::RandEventSystem).GetMethod("UpdateForcedEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_UpdateForcedEvents>(typeof(global::RandEventSystem).GetMethod("UpdateForcedEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_UpdateForcedEvents>(typeof(global::RandEventSystem).GetMethod("UpdateForcedEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
     }
 
@@ -147,11 +147,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_SetForcedEvent>(typeof(global::RandEventSystem).GetMethod("SetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_SetForcedEvent>(typeof(global::RandEventSystem).GetMethod("SetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_SetForcedEvent>(typeof(global::RandEventSystem).GetMethod("SetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_SetForcedEvent>(typeof(global::RandEventSystem).GetMethod("SetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
     }
 
@@ -165,11 +165,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetForcedEvent>(typeof(global::RandEventSystem).GetMethod("GetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetForcedEvent>(typeof(global::RandEventSystem).GetMethod("GetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetForcedEvent>(typeof(global::RandEventSystem).GetMethod("GetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetForcedEvent>(typeof(global::RandEventSystem).GetMethod("GetForcedEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -183,11 +183,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_SendCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("SendCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_SendCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("SendCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_SendCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("SendCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_SendCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("SendCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -201,11 +201,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_RPC_SetEvent>(typeof(global::RandEventSystem).GetMethod("RPC_SetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(long), typeof(string), typeof(float), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_RPC_SetEvent>(typeof(global::RandEventSystem).GetMethod("RPC_SetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(long), typeof(string), typeof(float), typeof(Vector3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_RPC_SetEvent>(typeof(global::RandEventSystem).GetMethod("RPC_SetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(long), typeof(string), typeof(float), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_RPC_SetEvent>(typeof(global::RandEventSystem).GetMethod("RPC_SetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(long), typeof(string), typeof(float), typeof(Vector3) }, null), value);
         }
     }
 
@@ -219,11 +219,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_StartRandomEvent>(typeof(global::RandEventSystem).GetMethod("StartRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_StartRandomEvent>(typeof(global::RandEventSystem).GetMethod("StartRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_StartRandomEvent>(typeof(global::RandEventSystem).GetMethod("StartRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_StartRandomEvent>(typeof(global::RandEventSystem).GetMethod("StartRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -237,11 +237,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetEvent>(typeof(global::RandEventSystem).GetMethod("GetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetEvent>(typeof(global::RandEventSystem).GetMethod("GetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetEvent>(typeof(global::RandEventSystem).GetMethod("GetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetEvent>(typeof(global::RandEventSystem).GetMethod("GetEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
     }
 
@@ -255,11 +255,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_SetRandomEventByName>(typeof(global::RandEventSystem).GetMethod("SetRandomEventByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_SetRandomEventByName>(typeof(global::RandEventSystem).GetMethod("SetRandomEventByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_SetRandomEventByName>(typeof(global::RandEventSystem).GetMethod("SetRandomEventByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_SetRandomEventByName>(typeof(global::RandEventSystem).GetMethod("SetRandomEventByName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3) }, null), value);
         }
     }
 
@@ -273,11 +273,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_ResetRandomEvent>(typeof(global::RandEventSystem).GetMethod("ResetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_ResetRandomEvent>(typeof(global::RandEventSystem).GetMethod("ResetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_ResetRandomEvent>(typeof(global::RandEventSystem).GetMethod("ResetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_ResetRandomEvent>(typeof(global::RandEventSystem).GetMethod("ResetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -291,11 +291,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_HaveEvent>(typeof(global::RandEventSystem).GetMethod("HaveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_HaveEvent>(typeof(global::RandEventSystem).GetMethod("HaveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_HaveEvent>(typeof(global::RandEventSystem).GetMethod("HaveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_HaveEvent>(typeof(global::RandEventSystem).GetMethod("HaveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
         }
     }
 
@@ -309,11 +309,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_SetRandomEvent>(typeof(global::RandEventSystem).GetMethod("SetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_SetRandomEvent>(typeof(global::RandEventSystem).GetMethod("SetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_SetRandomEvent>(typeof(global::RandEventSystem).GetMethod("SetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_SetRandomEvent>(typeof(global::RandEventSystem).GetMethod("SetRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(Vector3) }, null), value);
         }
     }
 
@@ -327,11 +327,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_IsAnyPlayerInEventArea>(typeof(global::RandEventSystem).GetMethod("IsAnyPlayerInEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_IsAnyPlayerInEventArea>(typeof(global::RandEventSystem).GetMethod("IsAnyPlayerInEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_IsAnyPlayerInEventArea>(typeof(global::RandEventSystem).GetMethod("IsAnyPlayerInEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_IsAnyPlayerInEventArea>(typeof(global::RandEventSystem).GetMethod("IsAnyPlayerInEventArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), value);
         }
     }
 
@@ -345,11 +345,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetPossibleRandomEvents>(typeof(global::RandEventSystem).GetMethod("GetPossibleRandomEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetPossibleRandomEvents>(typeof(global::RandEventSystem).GetMethod("GetPossibleRandomEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetPossibleRandomEvents>(typeof(global::RandEventSystem).GetMethod("GetPossibleRandomEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetPossibleRandomEvents>(typeof(global::RandEventSystem).GetMethod("GetPossibleRandomEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -363,11 +363,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetValidEventPoints>(typeof(global::RandEventSystem).GetMethod("GetValidEventPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(List<global::ZDO>) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetValidEventPoints>(typeof(global::RandEventSystem).GetMethod("GetValidEventPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(List<global::ZDO>) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetValidEventPoints>(typeof(global::RandEventSystem).GetMethod("GetValidEventPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(List<global::ZDO>) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetValidEventPoints>(typeof(global::RandEventSystem).GetMethod("GetValidEventPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(List<global::ZDO>) }, null), value);
         }
     }
 
@@ -381,11 +381,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_InValidBiome>(typeof(global::RandEventSystem).GetMethod("InValidBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_InValidBiome>(typeof(global::RandEventSystem).GetMethod("InValidBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_InValidBiome>(typeof(global::RandEventSystem).GetMethod("InValidBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_InValidBiome>(typeof(global::RandEventSystem).GetMethod("InValidBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), value);
         }
     }
 
@@ -399,11 +399,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_CheckBase>(typeof(global::RandEventSystem).GetMethod("CheckBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_CheckBase>(typeof(global::RandEventSystem).GetMethod("CheckBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_CheckBase>(typeof(global::RandEventSystem).GetMethod("CheckBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_CheckBase>(typeof(global::RandEventSystem).GetMethod("CheckBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(global::ZDO) }, null), value);
         }
     }
 
@@ -417,11 +417,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_HaveGlobalKeys>(typeof(global::RandEventSystem).GetMethod("HaveGlobalKeys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_HaveGlobalKeys>(typeof(global::RandEventSystem).GetMethod("HaveGlobalKeys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_HaveGlobalKeys>(typeof(global::RandEventSystem).GetMethod("HaveGlobalKeys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_HaveGlobalKeys>(typeof(global::RandEventSystem).GetMethod("HaveGlobalKeys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent) }, null), value);
         }
     }
 
@@ -435,11 +435,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetCurrentSpawners>(typeof(global::RandEventSystem).GetMethod("GetCurrentSpawners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetCurrentSpawners>(typeof(global::RandEventSystem).GetMethod("GetCurrentSpawners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetCurrentSpawners>(typeof(global::RandEventSystem).GetMethod("GetCurrentSpawners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetCurrentSpawners>(typeof(global::RandEventSystem).GetMethod("GetCurrentSpawners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -453,11 +453,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetEnvOverride>(typeof(global::RandEventSystem).GetMethod("GetEnvOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetEnvOverride>(typeof(global::RandEventSystem).GetMethod("GetEnvOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetEnvOverride>(typeof(global::RandEventSystem).GetMethod("GetEnvOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetEnvOverride>(typeof(global::RandEventSystem).GetMethod("GetEnvOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -471,11 +471,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetMusicOverride>(typeof(global::RandEventSystem).GetMethod("GetMusicOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetMusicOverride>(typeof(global::RandEventSystem).GetMethod("GetMusicOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetMusicOverride>(typeof(global::RandEventSystem).GetMethod("GetMusicOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetMusicOverride>(typeof(global::RandEventSystem).GetMethod("GetMusicOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -489,11 +489,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_SetActiveEvent>(typeof(global::RandEventSystem).GetMethod("SetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(bool) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_SetActiveEvent>(typeof(global::RandEventSystem).GetMethod("SetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(bool) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_SetActiveEvent>(typeof(global::RandEventSystem).GetMethod("SetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(bool) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_SetActiveEvent>(typeof(global::RandEventSystem).GetMethod("SetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RandomEvent), typeof(bool) }, null), value);
         }
     }
 
@@ -507,11 +507,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_InEvent>(typeof(global::RandEventSystem).GetMethod("InEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_InEvent>(typeof(global::RandEventSystem).GetMethod("InEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_InEvent>(typeof(global::RandEventSystem).GetMethod("InEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_InEvent>(typeof(global::RandEventSystem).GetMethod("InEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
     }
 
@@ -525,11 +525,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_HaveActiveEvent>(typeof(global::RandEventSystem).GetMethod("HaveActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_HaveActiveEvent>(typeof(global::RandEventSystem).GetMethod("HaveActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_HaveActiveEvent>(typeof(global::RandEventSystem).GetMethod("HaveActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_HaveActiveEvent>(typeof(global::RandEventSystem).GetMethod("HaveActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
     }
 
@@ -543,11 +543,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("GetCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("GetCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("GetCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetCurrentRandomEvent>(typeof(global::RandEventSystem).GetMethod("GetCurrentRandomEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -561,11 +561,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_GetActiveEvent>(typeof(global::RandEventSystem).GetMethod("GetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_GetActiveEvent>(typeof(global::RandEventSystem).GetMethod("GetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_GetActiveEvent>(typeof(global::RandEventSystem).GetMethod("GetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_GetActiveEvent>(typeof(global::RandEventSystem).GetMethod("GetActiveEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -579,11 +579,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_PrepareSave>(typeof(global::RandEventSystem).GetMethod("PrepareSave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_PrepareSave>(typeof(global::RandEventSystem).GetMethod("PrepareSave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_PrepareSave>(typeof(global::RandEventSystem).GetMethod("PrepareSave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_PrepareSave>(typeof(global::RandEventSystem).GetMethod("PrepareSave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 
@@ -597,11 +597,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_SaveAsync>(typeof(global::RandEventSystem).GetMethod("SaveAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryWriter) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_SaveAsync>(typeof(global::RandEventSystem).GetMethod("SaveAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryWriter) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_SaveAsync>(typeof(global::RandEventSystem).GetMethod("SaveAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryWriter) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_SaveAsync>(typeof(global::RandEventSystem).GetMethod("SaveAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryWriter) }, null), value);
         }
     }
 
@@ -615,11 +615,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_Load>(typeof(global::RandEventSystem).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryReader), typeof(int) }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_Load>(typeof(global::RandEventSystem).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryReader), typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Load>(typeof(global::RandEventSystem).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryReader), typeof(int) }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_Load>(typeof(global::RandEventSystem).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryReader), typeof(int) }, null), value);
         }
     }
 
@@ -633,11 +633,11 @@ public static class RandEventSystem
     {
         add
         {
-            HookEndpointManager.Add<hook_ctor>(typeof(global::RandEventSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Add<hook_ctor>(typeof(global::RandEventSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_ctor>(typeof(global::RandEventSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+            HookEndpointManager.Remove<hook_ctor>(typeof(global::RandEventSystem).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

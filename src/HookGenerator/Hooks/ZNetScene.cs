@@ -16,7 +16,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_AddInstance>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("AddInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_AddInstance>(typeof(global::ZNetScene).GetMethod("AddInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO),
                     typeof(global::ZNetView)
@@ -24,7 +24,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_AddInstance>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("AddInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_AddInstance>(typeof(global::ZNetScene).GetMethod("AddInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO),
                     typeof(global::ZNetView)
@@ -42,11 +42,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Awake>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_Awake>(typeof(global::ZNetScene).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Awake>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_Awake>(typeof(global::ZNetScene).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -60,11 +60,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateDestroyObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateDestroyObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_CreateDestroyObjects>(typeof(global::ZNetScene).GetMethod("CreateDestroyObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateDestroyObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateDestroyObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_CreateDestroyObjects>(typeof(global::ZNetScene).GetMethod("CreateDestroyObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -78,7 +78,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateDistantObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateDistantObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_CreateDistantObjects>(typeof(global::ZNetScene).GetMethod("CreateDistantObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(int),
@@ -87,7 +87,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateDistantObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateDistantObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_CreateDistantObjects>(typeof(global::ZNetScene).GetMethod("CreateDistantObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(int),
@@ -106,14 +106,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateObject>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_CreateObject>(typeof(global::ZNetScene).GetMethod("CreateObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateObject>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_CreateObject>(typeof(global::ZNetScene).GetMethod("CreateObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
@@ -130,7 +130,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_CreateObjects>(typeof(global::ZNetScene).GetMethod("CreateObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(List<global::ZDO>)
@@ -138,7 +138,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_CreateObjects>(typeof(global::ZNetScene).GetMethod("CreateObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(List<global::ZDO>)
@@ -156,7 +156,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateObjectsSorted>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateObjectsSorted", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_CreateObjectsSorted>(typeof(global::ZNetScene).GetMethod("CreateObjectsSorted", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(int),
@@ -165,7 +165,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateObjectsSorted>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("CreateObjectsSorted", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_CreateObjectsSorted>(typeof(global::ZNetScene).GetMethod("CreateObjectsSorted", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(int),
@@ -184,7 +184,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ZDOCompare>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("ZDOCompare", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Add<hook_ZDOCompare>(typeof(global::ZNetScene).GetMethod("ZDOCompare", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::ZDO),
                     typeof(global::ZDO)
@@ -192,7 +192,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ZDOCompare>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("ZDOCompare", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]
+                HookEndpointManager.Remove<hook_ZDOCompare>(typeof(global::ZNetScene).GetMethod("ZDOCompare", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[]
                 {
                     typeof(global::ZDO),
                     typeof(global::ZDO)
@@ -210,14 +210,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Destroy>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_Destroy>(typeof(global::ZNetScene).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Destroy>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_Destroy>(typeof(global::ZNetScene).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.GameObject)
                 }, null), value);
@@ -234,14 +234,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OnZDODestroyed>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OnZDODestroyed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_OnZDODestroyed>(typeof(global::ZNetScene).GetMethod("OnZDODestroyed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnZDODestroyed>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OnZDODestroyed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_OnZDODestroyed>(typeof(global::ZNetScene).GetMethod("OnZDODestroyed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
@@ -258,7 +258,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_RemoveObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("RemoveObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_RemoveObjects>(typeof(global::ZNetScene).GetMethod("RemoveObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(List<global::ZDO>)
@@ -266,7 +266,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RemoveObjects>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("RemoveObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_RemoveObjects>(typeof(global::ZNetScene).GetMethod("RemoveObjects", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(List<global::ZDO>),
                     typeof(List<global::ZDO>)
@@ -284,14 +284,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_FindInstance_ZDO>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_FindInstance_ZDO>(typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindInstance_ZDO>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_FindInstance_ZDO>(typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
@@ -308,14 +308,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_HaveInstance>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("HaveInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_HaveInstance>(typeof(global::ZNetScene).GetMethod("HaveInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_HaveInstance>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("HaveInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_HaveInstance>(typeof(global::ZNetScene).GetMethod("HaveInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
@@ -332,14 +332,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_FindInstance_ZDOID>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_FindInstance_ZDOID>(typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDOID)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindInstance_ZDOID>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_FindInstance_ZDOID>(typeof(global::ZNetScene).GetMethod("FindInstance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDOID)
                 }, null), value);
@@ -356,7 +356,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_InActiveArea_Vector2i_Vector3>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_InActiveArea_Vector2i_Vector3>(typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2i),
                     typeof(UnityEngine.Vector3)
@@ -364,7 +364,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InActiveArea_Vector2i_Vector3>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_InActiveArea_Vector2i_Vector3>(typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2i),
                     typeof(UnityEngine.Vector3)
@@ -382,7 +382,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_InActiveArea_Vector2i_Vector2i>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_InActiveArea_Vector2i_Vector2i>(typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2i),
                     typeof(Vector2i)
@@ -390,7 +390,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InActiveArea_Vector2i_Vector2i>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_InActiveArea_Vector2i_Vector2i>(typeof(global::ZNetScene).GetMethod("InActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2i),
                     typeof(Vector2i)
@@ -408,14 +408,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_HaveInstanceInSector>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("HaveInstanceInSector", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_HaveInstanceInSector>(typeof(global::ZNetScene).GetMethod("HaveInstanceInSector", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2i)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_HaveInstanceInSector>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("HaveInstanceInSector", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_HaveInstanceInSector>(typeof(global::ZNetScene).GetMethod("HaveInstanceInSector", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(Vector2i)
                 }, null), value);
@@ -432,14 +432,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OutsideActiveArea_Vector3>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_OutsideActiveArea_Vector3>(typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OutsideActiveArea_Vector3>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_OutsideActiveArea_Vector3>(typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3)
                 }, null), value);
@@ -456,7 +456,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OutsideActiveArea_Vector3_Vector3>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_OutsideActiveArea_Vector3_Vector3>(typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3),
                     typeof(UnityEngine.Vector3)
@@ -464,7 +464,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OutsideActiveArea_Vector3_Vector3>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_OutsideActiveArea_Vector3_Vector3>(typeof(global::ZNetScene).GetMethod("OutsideActiveArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3),
                     typeof(UnityEngine.Vector3)
@@ -482,14 +482,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_IsPrefabZDOValid>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("IsPrefabZDOValid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_IsPrefabZDOValid>(typeof(global::ZNetScene).GetMethod("IsPrefabZDOValid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsPrefabZDOValid>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("IsPrefabZDOValid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_IsPrefabZDOValid>(typeof(global::ZNetScene).GetMethod("IsPrefabZDOValid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(global::ZDO)
                 }, null), value);
@@ -506,11 +506,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_NrOfInstances>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("NrOfInstances", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_NrOfInstances>(typeof(global::ZNetScene).GetMethod("NrOfInstances", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_NrOfInstances>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("NrOfInstances", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_NrOfInstances>(typeof(global::ZNetScene).GetMethod("NrOfInstances", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -526,11 +526,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OnDestroy>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_OnDestroy>(typeof(global::ZNetScene).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnDestroy>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::ZNetScene).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -544,7 +544,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_SpawnObject>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_SpawnObject>(typeof(global::ZNetScene).GetMethod("SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3),
                     typeof(UnityEngine.Quaternion),
@@ -553,7 +553,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SpawnObject>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_SpawnObject>(typeof(global::ZNetScene).GetMethod("SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3),
                     typeof(UnityEngine.Quaternion),
@@ -572,11 +572,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Shutdown>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Shutdown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_Shutdown>(typeof(global::ZNetScene).GetMethod("Shutdown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Shutdown>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Shutdown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_Shutdown>(typeof(global::ZNetScene).GetMethod("Shutdown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -591,14 +591,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetPrefabHash>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefabHash", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_GetPrefabHash>(typeof(global::ZNetScene).GetMethod("GetPrefabHash", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetPrefabHash>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefabHash", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_GetPrefabHash>(typeof(global::ZNetScene).GetMethod("GetPrefabHash", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.GameObject)
                 }, null), value);
@@ -615,14 +615,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_IsAreaReady>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("IsAreaReady", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_IsAreaReady>(typeof(global::ZNetScene).GetMethod("IsAreaReady", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsAreaReady>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("IsAreaReady", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_IsAreaReady>(typeof(global::ZNetScene).GetMethod("IsAreaReady", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(UnityEngine.Vector3)
                 }, null), value);
@@ -639,11 +639,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_InLoadingScreen>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("InLoadingScreen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_InLoadingScreen>(typeof(global::ZNetScene).GetMethod("InLoadingScreen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InLoadingScreen>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("InLoadingScreen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_InLoadingScreen>(typeof(global::ZNetScene).GetMethod("InLoadingScreen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -657,11 +657,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetPrefabNames>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefabNames", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_GetPrefabNames>(typeof(global::ZNetScene).GetMethod("GetPrefabNames", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetPrefabNames>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefabNames", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_GetPrefabNames>(typeof(global::ZNetScene).GetMethod("GetPrefabNames", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -675,11 +675,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::ZNetScene).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::ZNetScene).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
 
@@ -693,14 +693,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetPrefab_int>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_GetPrefab_int>(typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetPrefab_int>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_GetPrefab_int>(typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -717,14 +717,14 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetPrefab_string>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_GetPrefab_string>(typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(string)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetPrefab_string>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_GetPrefab_string>(typeof(global::ZNetScene).GetMethod("GetPrefab", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(string)
                 }, null), value);
@@ -741,7 +741,7 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_RPC_SpawnObject>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("RPC_SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Add<hook_RPC_SpawnObject>(typeof(global::ZNetScene).GetMethod("RPC_SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(long),
                     typeof(UnityEngine.Vector3),
@@ -751,7 +751,7 @@ namespace On
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RPC_SpawnObject>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetMethod("RPC_SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                HookEndpointManager.Remove<hook_RPC_SpawnObject>(typeof(global::ZNetScene).GetMethod("RPC_SpawnObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                 {
                     typeof(long),
                     typeof(UnityEngine.Vector3),
@@ -771,11 +771,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::ZNetScene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::ZNetScene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::ZNetScene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
     }

@@ -145,352 +145,352 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Clone>((MethodBase)typeof(global::StatusEffect).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Clone>(typeof(global::StatusEffect).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Clone>((MethodBase)typeof(global::StatusEffect).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Clone>(typeof(global::StatusEffect).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_CanAdd CanAdd
         {
             add
             {
-                HookEndpointManager.Add<hook_CanAdd>((MethodBase)typeof(global::StatusEffect).GetMethod("CanAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
+                HookEndpointManager.Add<hook_CanAdd>(typeof(global::StatusEffect).GetMethod("CanAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CanAdd>((MethodBase)typeof(global::StatusEffect).GetMethod("CanAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
+                HookEndpointManager.Remove<hook_CanAdd>(typeof(global::StatusEffect).GetMethod("CanAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
             }
         }
         public static event hook_Setup Setup
         {
             add
             {
-                HookEndpointManager.Add<hook_Setup>((MethodBase)typeof(global::StatusEffect).GetMethod("Setup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
+                HookEndpointManager.Add<hook_Setup>(typeof(global::StatusEffect).GetMethod("Setup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Setup>((MethodBase)typeof(global::StatusEffect).GetMethod("Setup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
+                HookEndpointManager.Remove<hook_Setup>(typeof(global::StatusEffect).GetMethod("Setup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
             }
         }
         public static event hook_SetAttacker SetAttacker
         {
             add
             {
-                HookEndpointManager.Add<hook_SetAttacker>((MethodBase)typeof(global::StatusEffect).GetMethod("SetAttacker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
+                HookEndpointManager.Add<hook_SetAttacker>(typeof(global::StatusEffect).GetMethod("SetAttacker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetAttacker>((MethodBase)typeof(global::StatusEffect).GetMethod("SetAttacker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
+                HookEndpointManager.Remove<hook_SetAttacker>(typeof(global::StatusEffect).GetMethod("SetAttacker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::Character) }, null), value);
             }
         }
         public static event hook_GetTooltipString GetTooltipString
         {
             add
             {
-                HookEndpointManager.Add<hook_GetTooltipString>((MethodBase)typeof(global::StatusEffect).GetMethod("GetTooltipString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_GetTooltipString>(typeof(global::StatusEffect).GetMethod("GetTooltipString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetTooltipString>((MethodBase)typeof(global::StatusEffect).GetMethod("GetTooltipString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_GetTooltipString>(typeof(global::StatusEffect).GetMethod("GetTooltipString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_OnApplicationQuit OnApplicationQuit
         {
             add
             {
-                HookEndpointManager.Add<hook_OnApplicationQuit>((MethodBase)typeof(global::StatusEffect).GetMethod("OnApplicationQuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_OnApplicationQuit>(typeof(global::StatusEffect).GetMethod("OnApplicationQuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnApplicationQuit>((MethodBase)typeof(global::StatusEffect).GetMethod("OnApplicationQuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_OnApplicationQuit>(typeof(global::StatusEffect).GetMethod("OnApplicationQuit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_OnDestroy OnDestroy
         {
             add
             {
-                HookEndpointManager.Add<hook_OnDestroy>((MethodBase)typeof(global::StatusEffect).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_OnDestroy>(typeof(global::StatusEffect).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnDestroy>((MethodBase)typeof(global::StatusEffect).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::StatusEffect).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_TriggerStartEffects TriggerStartEffects
         {
             add
             {
-                HookEndpointManager.Add<hook_TriggerStartEffects>((MethodBase)typeof(global::StatusEffect).GetMethod("TriggerStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_TriggerStartEffects>(typeof(global::StatusEffect).GetMethod("TriggerStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_TriggerStartEffects>((MethodBase)typeof(global::StatusEffect).GetMethod("TriggerStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_TriggerStartEffects>(typeof(global::StatusEffect).GetMethod("TriggerStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_RemoveStartEffects RemoveStartEffects
         {
             add
             {
-                HookEndpointManager.Add<hook_RemoveStartEffects>((MethodBase)typeof(global::StatusEffect).GetMethod("RemoveStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_RemoveStartEffects>(typeof(global::StatusEffect).GetMethod("RemoveStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RemoveStartEffects>((MethodBase)typeof(global::StatusEffect).GetMethod("RemoveStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_RemoveStartEffects>(typeof(global::StatusEffect).GetMethod("RemoveStartEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_Stop Stop
         {
             add
             {
-                HookEndpointManager.Add<hook_Stop>((MethodBase)typeof(global::StatusEffect).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Stop>(typeof(global::StatusEffect).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Stop>((MethodBase)typeof(global::StatusEffect).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Stop>(typeof(global::StatusEffect).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_UpdateStatusEffect UpdateStatusEffect
         {
             add
             {
-                HookEndpointManager.Add<hook_UpdateStatusEffect>((MethodBase)typeof(global::StatusEffect).GetMethod("UpdateStatusEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_UpdateStatusEffect>(typeof(global::StatusEffect).GetMethod("UpdateStatusEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_UpdateStatusEffect>((MethodBase)typeof(global::StatusEffect).GetMethod("UpdateStatusEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_UpdateStatusEffect>(typeof(global::StatusEffect).GetMethod("UpdateStatusEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
         }
         public static event hook_IsDone IsDone
         {
             add
             {
-                HookEndpointManager.Add<hook_IsDone>((MethodBase)typeof(global::StatusEffect).GetMethod("IsDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_IsDone>(typeof(global::StatusEffect).GetMethod("IsDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsDone>((MethodBase)typeof(global::StatusEffect).GetMethod("IsDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_IsDone>(typeof(global::StatusEffect).GetMethod("IsDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_ResetTime ResetTime
         {
             add
             {
-                HookEndpointManager.Add<hook_ResetTime>((MethodBase)typeof(global::StatusEffect).GetMethod("ResetTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_ResetTime>(typeof(global::StatusEffect).GetMethod("ResetTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ResetTime>((MethodBase)typeof(global::StatusEffect).GetMethod("ResetTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_ResetTime>(typeof(global::StatusEffect).GetMethod("ResetTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_GetDuration GetDuration
         {
             add
             {
-                HookEndpointManager.Add<hook_GetDuration>((MethodBase)typeof(global::StatusEffect).GetMethod("GetDuration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_GetDuration>(typeof(global::StatusEffect).GetMethod("GetDuration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetDuration>((MethodBase)typeof(global::StatusEffect).GetMethod("GetDuration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_GetDuration>(typeof(global::StatusEffect).GetMethod("GetDuration", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_GetRemaningTime GetRemaningTime
         {
             add
             {
-                HookEndpointManager.Add<hook_GetRemaningTime>((MethodBase)typeof(global::StatusEffect).GetMethod("GetRemaningTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_GetRemaningTime>(typeof(global::StatusEffect).GetMethod("GetRemaningTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetRemaningTime>((MethodBase)typeof(global::StatusEffect).GetMethod("GetRemaningTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_GetRemaningTime>(typeof(global::StatusEffect).GetMethod("GetRemaningTime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_GetIconText GetIconText
         {
             add
             {
-                HookEndpointManager.Add<hook_GetIconText>((MethodBase)typeof(global::StatusEffect).GetMethod("GetIconText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_GetIconText>(typeof(global::StatusEffect).GetMethod("GetIconText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetIconText>((MethodBase)typeof(global::StatusEffect).GetMethod("GetIconText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_GetIconText>(typeof(global::StatusEffect).GetMethod("GetIconText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event hook_GetTimeString GetTimeString
         {
             add
             {
-                HookEndpointManager.Add<hook_GetTimeString>((MethodBase)typeof(global::StatusEffect).GetMethod("GetTimeString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(float), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_GetTimeString>(typeof(global::StatusEffect).GetMethod("GetTimeString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(float), typeof(bool), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetTimeString>((MethodBase)typeof(global::StatusEffect).GetMethod("GetTimeString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(float), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_GetTimeString>(typeof(global::StatusEffect).GetMethod("GetTimeString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3] { typeof(float), typeof(bool), typeof(bool) }, null), value);
             }
         }
         public static event hook_ModifyAttack ModifyAttack
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyAttack>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(global::HitData).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyAttack>(typeof(global::StatusEffect).GetMethod("ModifyAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(global::HitData).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyAttack>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(global::HitData).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyAttack>(typeof(global::StatusEffect).GetMethod("ModifyAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(global::HitData).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyHealthRegen ModifyHealthRegen
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyHealthRegen>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyHealthRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyHealthRegen>(typeof(global::StatusEffect).GetMethod("ModifyHealthRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyHealthRegen>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyHealthRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyHealthRegen>(typeof(global::StatusEffect).GetMethod("ModifyHealthRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyStaminaRegen ModifyStaminaRegen
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyStaminaRegen>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyStaminaRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyStaminaRegen>(typeof(global::StatusEffect).GetMethod("ModifyStaminaRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyStaminaRegen>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyStaminaRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyStaminaRegen>(typeof(global::StatusEffect).GetMethod("ModifyStaminaRegen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyDamageMods ModifyDamageMods
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyDamageMods>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyDamageMods", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::HitData.DamageModifiers).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyDamageMods>(typeof(global::StatusEffect).GetMethod("ModifyDamageMods", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::HitData.DamageModifiers).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyDamageMods>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyDamageMods", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::HitData.DamageModifiers).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyDamageMods>(typeof(global::StatusEffect).GetMethod("ModifyDamageMods", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::HitData.DamageModifiers).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyRaiseSkill ModifyRaiseSkill
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyRaiseSkill>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyRaiseSkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyRaiseSkill>(typeof(global::StatusEffect).GetMethod("ModifyRaiseSkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyRaiseSkill>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyRaiseSkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyRaiseSkill>(typeof(global::StatusEffect).GetMethod("ModifyRaiseSkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifySkillLevel ModifySkillLevel
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifySkillLevel>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifySkillLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifySkillLevel>(typeof(global::StatusEffect).GetMethod("ModifySkillLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifySkillLevel>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifySkillLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifySkillLevel>(typeof(global::StatusEffect).GetMethod("ModifySkillLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::Skills.SkillType), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifySpeed ModifySpeed
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifySpeed>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifySpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifySpeed>(typeof(global::StatusEffect).GetMethod("ModifySpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifySpeed>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifySpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifySpeed>(typeof(global::StatusEffect).GetMethod("ModifySpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyNoise ModifyNoise
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyNoise>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyNoise>(typeof(global::StatusEffect).GetMethod("ModifyNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyNoise>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyNoise>(typeof(global::StatusEffect).GetMethod("ModifyNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyStealth ModifyStealth
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyStealth>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyStealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyStealth>(typeof(global::StatusEffect).GetMethod("ModifyStealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyStealth>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyStealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyStealth>(typeof(global::StatusEffect).GetMethod("ModifyStealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyMaxCarryWeight ModifyMaxCarryWeight
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyMaxCarryWeight>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyMaxCarryWeight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyMaxCarryWeight>(typeof(global::StatusEffect).GetMethod("ModifyMaxCarryWeight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyMaxCarryWeight>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyMaxCarryWeight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyMaxCarryWeight>(typeof(global::StatusEffect).GetMethod("ModifyMaxCarryWeight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyRunStaminaDrain ModifyRunStaminaDrain
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyRunStaminaDrain>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyRunStaminaDrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyRunStaminaDrain>(typeof(global::StatusEffect).GetMethod("ModifyRunStaminaDrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyRunStaminaDrain>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyRunStaminaDrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyRunStaminaDrain>(typeof(global::StatusEffect).GetMethod("ModifyRunStaminaDrain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ModifyJumpStaminaUsage ModifyJumpStaminaUsage
         {
             add
             {
-                HookEndpointManager.Add<hook_ModifyJumpStaminaUsage>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyJumpStaminaUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ModifyJumpStaminaUsage>(typeof(global::StatusEffect).GetMethod("ModifyJumpStaminaUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ModifyJumpStaminaUsage>((MethodBase)typeof(global::StatusEffect).GetMethod("ModifyJumpStaminaUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ModifyJumpStaminaUsage>(typeof(global::StatusEffect).GetMethod("ModifyJumpStaminaUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(float), typeof(float).MakeByRefType() }, null), value);
             }
         }
         public static event hook_OnDamaged OnDamaged
         {
             add
             {
-                HookEndpointManager.Add<hook_OnDamaged>((MethodBase)typeof(global::StatusEffect).GetMethod("OnDamaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::HitData), typeof(global::Character) }, null), value);
+                HookEndpointManager.Add<hook_OnDamaged>(typeof(global::StatusEffect).GetMethod("OnDamaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::HitData), typeof(global::Character) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnDamaged>((MethodBase)typeof(global::StatusEffect).GetMethod("OnDamaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::HitData), typeof(global::Character) }, null), value);
+                HookEndpointManager.Remove<hook_OnDamaged>(typeof(global::StatusEffect).GetMethod("OnDamaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(global::HitData), typeof(global::Character) }, null), value);
             }
         }
         public static event hook_HaveAttribute HaveAttribute
         {
             add
             {
-                HookEndpointManager.Add<hook_HaveAttribute>((MethodBase)typeof(global::StatusEffect).GetMethod("HaveAttribute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::StatusEffect.StatusAttribute) }, null), value);
+                HookEndpointManager.Add<hook_HaveAttribute>(typeof(global::StatusEffect).GetMethod("HaveAttribute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::StatusEffect.StatusAttribute) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_HaveAttribute>((MethodBase)typeof(global::StatusEffect).GetMethod("HaveAttribute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::StatusEffect.StatusAttribute) }, null), value);
+                HookEndpointManager.Remove<hook_HaveAttribute>(typeof(global::StatusEffect).GetMethod("HaveAttribute", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::StatusEffect.StatusAttribute) }, null), value);
             }
         }
         public static event hook_ctor ctor
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::StatusEffect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::StatusEffect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::StatusEffect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::StatusEffect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

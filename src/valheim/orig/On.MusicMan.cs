@@ -13,10 +13,10 @@ namespace On
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
                 (typeof(global::MusicMan.NamedMusic).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
                 (typeof(global::MusicMan.NamedMusic).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
         }
@@ -136,48 +136,48 @@ namespace On
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_ApplySettings ApplySettings
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("ApplySettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("ApplySettings", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_OnDestroy OnDestroy
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_Update Update
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_UpdateCurrentMusic UpdateCurrentMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("UpdateCurrentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("UpdateCurrentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_HandleEnvironmentMusic HandleEnvironmentMusic
         {
@@ -185,76 +185,76 @@ namespace On
         (typeof(global::MusicMan).GetMethod("HandleEnvironmentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float),
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("HandleEnvironmentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float),
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_GetEnvironmentMusic GetEnvironmentMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("GetEnvironmentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("GetEnvironmentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_HandleTriggerMusic HandleTriggerMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("HandleTriggerMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("HandleTriggerMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_LocationMusic LocationMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("LocationMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("LocationMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_HandleLocationMusic HandleLocationMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("HandleLocationMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("HandleLocationMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_HandleEventMusic HandleEventMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("HandleEventMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("HandleEventMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_HandleCombatMusic HandleCombatMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("HandleCombatMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("HandleCombatMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_HandleSailingMusic HandleSailingMusic
         {
@@ -262,150 +262,150 @@ namespace On
         (typeof(global::MusicMan).GetMethod("HandleSailingMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float),
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("HandleSailingMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float),
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_IsSailing IsSailing
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("IsSailing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("IsSailing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_UpdateMusic UpdateMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("UpdateMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("UpdateMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_UpdateCombatMusic UpdateCombatMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("UpdateCombatMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("UpdateCombatMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(float)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_ResetCombatTimer ResetCombatTimer
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("ResetCombatTimer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("ResetCombatTimer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_InCombat InCombat
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("InCombat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("InCombat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_TriggerMusic TriggerMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("TriggerMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("TriggerMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_StartMusic_string StartMusic_string
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("StartMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("StartMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_StartMusic_NamedMusic StartMusic_NamedMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("StartMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(global::MusicMan.NamedMusic)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("StartMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(global::MusicMan.NamedMusic)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_FindMusic FindMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("FindMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("FindMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
             typeof(string)
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_IsPlaying IsPlaying
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("IsPlaying", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("IsPlaying", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_GetCurrentMusic GetCurrentMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("GetCurrentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("GetCurrentMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_StopMusic StopMusic
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("StopMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("StopMusic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_Reset Reset
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
         public static event hook_ctor ctor
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add
         (typeof(global::MusicMan).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove
         (typeof(global::MusicMan).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-        }, null), (global::System.Delegate)value);
+        }, null), value);
         }
     }
 
