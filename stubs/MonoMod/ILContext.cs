@@ -22,7 +22,7 @@ namespace MonoMod.Cil
         public List<CodeInstruction> Instrs { get; }
     }
 
-    // MonoMod's IL cursor: On_exe/On/World.cs names it in an alias, and nothing calls a member of it.
+    // MonoMod's IL cursor: src/On/World.cs names it in an alias, and nothing calls a member of it.
     public class ILCursor
     {
     }
